@@ -313,6 +313,7 @@ namespace ispV2._3
             this.tbOpValue1.Name = "tbOpValue1";
             this.tbOpValue1.Size = new System.Drawing.Size(84, 25);
             this.tbOpValue1.TabIndex = 0;
+            this.tbOpValue1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbWinAdd_KeyPress);
             // 
             // tbOpValue2
             // 
@@ -321,6 +322,7 @@ namespace ispV2._3
             this.tbOpValue2.Name = "tbOpValue2";
             this.tbOpValue2.Size = new System.Drawing.Size(84, 25);
             this.tbOpValue2.TabIndex = 1;
+            this.tbOpValue2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbWinAdd_KeyPress);
             // 
             // tbOpValue3
             // 
@@ -329,6 +331,7 @@ namespace ispV2._3
             this.tbOpValue3.Name = "tbOpValue3";
             this.tbOpValue3.Size = new System.Drawing.Size(84, 25);
             this.tbOpValue3.TabIndex = 2;
+            this.tbOpValue3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbWinAdd_KeyPress);
             // 
             // tbOpValue4
             // 
@@ -337,6 +340,7 @@ namespace ispV2._3
             this.tbOpValue4.Name = "tbOpValue4";
             this.tbOpValue4.Size = new System.Drawing.Size(84, 25);
             this.tbOpValue4.TabIndex = 3;
+            this.tbOpValue4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbWinAdd_KeyPress);
             // 
             // tbOpValue5
             // 
@@ -345,6 +349,7 @@ namespace ispV2._3
             this.tbOpValue5.Name = "tbOpValue5";
             this.tbOpValue5.Size = new System.Drawing.Size(84, 25);
             this.tbOpValue5.TabIndex = 4;
+            this.tbOpValue5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbWinAdd_KeyPress);
             // 
             // tbOpValue6
             // 
@@ -353,6 +358,7 @@ namespace ispV2._3
             this.tbOpValue6.Name = "tbOpValue6";
             this.tbOpValue6.Size = new System.Drawing.Size(84, 25);
             this.tbOpValue6.TabIndex = 5;
+            this.tbOpValue6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbWinAdd_KeyPress);
             // 
             // tbOpValue7
             // 
@@ -361,6 +367,7 @@ namespace ispV2._3
             this.tbOpValue7.Name = "tbOpValue7";
             this.tbOpValue7.Size = new System.Drawing.Size(84, 25);
             this.tbOpValue7.TabIndex = 6;
+            this.tbOpValue7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbWinAdd_KeyPress);
             // 
             // tbOpValue8
             // 
@@ -369,6 +376,7 @@ namespace ispV2._3
             this.tbOpValue8.Name = "tbOpValue8";
             this.tbOpValue8.Size = new System.Drawing.Size(84, 25);
             this.tbOpValue8.TabIndex = 7;
+            this.tbOpValue8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbWinAdd_KeyPress);
             // 
             // label1
             // 

@@ -75,6 +75,23 @@ namespace ispV2._3.Tests
         }
 
         [Test]
+        public void ValueBoxesTakeOnlyHexDigitsAndBackspace()
+        {
+            this.Open(0, 0, 0, 0, 0, 0, 0, 0);
+            MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            for (int i = 1; i <= 8; i++)
+            {
+                foreach (char key in new[] { 'g', 'F', '\b' })
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(key);
+                    onKeyPress.Invoke(this.win.Controls["tbOpValue" + i], new object[] { e });
+                    Assert.AreEqual(key == 'g' ? '\0' : key, e.KeyChar, "tbOpValue" + i + " " + key);
+                }
+            }
+        }
+
+        [Test]
         public void DetermineComplementsLowBytesAndHides()
         {
             this.Open(0x5AA5, 0x00FF, 0x00F0, 0x0000, 0x00FF, 0x00FF, 0x00FF, 0x00FF);
