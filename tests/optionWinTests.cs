@@ -9,12 +9,11 @@ namespace ispV2._3.Tests
     {
         private optionWin win;
 
-        private optionWin Open(params int[] values)
+        private void Open(params int[] values)
         {
             values.CopyTo(optionWin.opDataCurBuf, 0);
             this.win = new optionWin();
             this.win.writeProtectParaLoad();
-            return this.win;
         }
 
         [TearDown]
