@@ -133,14 +133,22 @@ namespace ispV2._3
         }
         private void btnOptinOk_Click(object sender, EventArgs e)
         {
-            opDataCurBuf[0] = Convert.ToInt32(this.tbOpValue1.Text, 16);
-            opDataCurBuf[1] = Convert.ToInt32(this.tbOpValue2.Text, 16);
-            opDataCurBuf[2] = Convert.ToInt32(this.tbOpValue3.Text, 16);
-            opDataCurBuf[3] = Convert.ToInt32(this.tbOpValue4.Text, 16);
-            opDataCurBuf[4] = Convert.ToInt32(this.tbOpValue5.Text, 16);
-            opDataCurBuf[5] = Convert.ToInt32(this.tbOpValue6.Text, 16);
-            opDataCurBuf[6] = Convert.ToInt32(this.tbOpValue7.Text, 16);
-            opDataCurBuf[7] = Convert.ToInt32(this.tbOpValue8.Text, 16);
+            try
+            {
+                opDataCurBuf[0] = Convert.ToInt32(this.tbOpValue1.Text, 16);
+                opDataCurBuf[1] = Convert.ToInt32(this.tbOpValue2.Text, 16);
+                opDataCurBuf[2] = Convert.ToInt32(this.tbOpValue3.Text, 16);
+                opDataCurBuf[3] = Convert.ToInt32(this.tbOpValue4.Text, 16);
+                opDataCurBuf[4] = Convert.ToInt32(this.tbOpValue5.Text, 16);
+                opDataCurBuf[5] = Convert.ToInt32(this.tbOpValue6.Text, 16);
+                opDataCurBuf[6] = Convert.ToInt32(this.tbOpValue7.Text, 16);
+                opDataCurBuf[7] = Convert.ToInt32(this.tbOpValue8.Text, 16);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Each value must be a hex number of at most 8 digits.");
+                return;
+            }
 
 
             for (int i = 0; i < 8; i++)
@@ -161,7 +169,7 @@ namespace ispV2._3
                 opDataCurBuf[0] = 0xff00;
             }
 
-            this.upDatePara();
+            this.tbOpValue1.Text = opDataCurBuf[0].ToString("X4");
 
         }
 
@@ -212,7 +220,7 @@ namespace ispV2._3
 
             opDataCurBuf[2] = (opDataCurBuf[2] & 0x00ff) | (((~opDataCurBuf[2]) << 8) & 0xff00);
 
-            this.upDatePara();
+            this.tbOpValue3.Text = opDataCurBuf[2].ToString("X4");
         }
 
         private void cbOpWr0_CheckedChanged(object sender, EventArgs e)

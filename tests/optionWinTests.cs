@@ -8,12 +8,26 @@ namespace ispV2._3.Tests
     public class optionWinTests
     {
         private optionWin win;
+        private int messagesClosed;
 
         private void Open(params int[] values)
         {
             values.CopyTo(optionWin.opDataCurBuf, 0);
             this.win = new optionWin();
             this.win.writeProtectParaLoad();
+        }
+
+        private void CloseMessage(object sender, System.EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form != this.win)
+                {
+                    this.messagesClosed++;
+                    form.Close();
+                    return;
+                }
+            }
         }
 
         [TearDown]
@@ -95,6 +109,16 @@ namespace ispV2._3.Tests
         {
             this.Open(0x5AA5, 0x00FF, 0x00F0, 0x0000, 0x00FF, 0x00FF, 0x00FF, 0x00FF);
             this.win.Show();
+            this.win.Controls["tbOpValue1"].Text = "";
+            Timer closeMessage = new Timer();
+            closeMessage.Tick += new System.EventHandler(this.CloseMessage);
+            closeMessage.Start();
+
+            ((Button)this.win.Controls["btnOptinOk"]).PerformClick();
+            closeMessage.Dispose();
+            Assert.IsTrue(this.win.Visible);
+            Assert.AreEqual(1, this.messagesClosed);
+
             this.win.Controls["tbOpValue1"].Text = "12";
 
             ((Button)this.win.Controls["btnOptinOk"]).PerformClick();
