@@ -111,8 +111,8 @@ namespace ispV2._3
 
         private void tbWinAdd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (((e.KeyChar != 8) && ((e.KeyChar < '0') || (e.KeyChar > '9')) && ((e.KeyChar < 'a') || (e.KeyChar > 'f')))
-                       && ((e.KeyChar < 'A') || (e.KeyChar > 'F')))
+            if ((e.KeyChar != (char)Keys.Back) && ((e.KeyChar < '0') || (e.KeyChar > '9')) && ((e.KeyChar < 'a') || (e.KeyChar > 'f'))
+                && ((e.KeyChar < 'A') || (e.KeyChar > 'F')))
             {
                 e.KeyChar = '\0';
             }
