@@ -31,7 +31,7 @@ namespace ispV2._3
             int opValueTemp = opDataCurBuf[2];
             this.paraLoadStatus = true;
 
-            if (((1 & opValueTemp) == 0x00))
+            if ((1 & opValueTemp) == 0x00)
             {
                 this.cbOpWr0.Checked = true;
             }
@@ -39,7 +39,7 @@ namespace ispV2._3
             {
                 this.cbOpWr0.Checked = false;
             }
-            if (((1 & (opValueTemp >> 1)) == 0x00))
+            if ((1 & (opValueTemp >> 1)) == 0x00)
             {
                 this.cbOpWr1.Checked = true;
             }
@@ -47,7 +47,7 @@ namespace ispV2._3
             {
                 this.cbOpWr1.Checked = false;
             }
-            if (((1 & (opValueTemp >> 2)) == 0x00))
+            if ((1 & (opValueTemp >> 2)) == 0x00)
             {
                 this.cbOpWr2.Checked = true;
             }
@@ -55,7 +55,7 @@ namespace ispV2._3
             {
                 this.cbOpWr2.Checked = false;
             }
-            if (((1 & (opValueTemp >> 3)) == 0x00))
+            if ((1 & (opValueTemp >> 3)) == 0x00)
             {
                 this.cbOpWr3.Checked = true;
             }
@@ -63,7 +63,7 @@ namespace ispV2._3
             {
                 this.cbOpWr3.Checked = false;
             }
-            if (((1 & (opValueTemp >> 4)) == 0x00))
+            if ((1 & (opValueTemp >> 4)) == 0x00)
             {
                 this.cbOpWr4.Checked = true;
             }
@@ -71,7 +71,7 @@ namespace ispV2._3
             {
                 this.cbOpWr4.Checked = false;
             }
-            if (((1 & (opValueTemp >> 5)) == 0x00))
+            if ((1 & (opValueTemp >> 5)) == 0x00)
             {
                 this.cbOpWr5.Checked = true;
             }
@@ -79,7 +79,7 @@ namespace ispV2._3
             {
                 this.cbOpWr5.Checked = false;
             }
-            if (((1 & (opValueTemp >> 6)) == 0x00))
+            if ((1 & (opValueTemp >> 6)) == 0x00)
             {
                 this.cbOpWr6.Checked = true;
             }
@@ -87,7 +87,7 @@ namespace ispV2._3
             {
                 this.cbOpWr6.Checked = false;
             }
-            if (((1 & (opValueTemp >> 7)) == 0x00))
+            if ((1 & (opValueTemp >> 7)) == 0x00)
             {
                 this.cbOpWr7.Checked = true;
             }
